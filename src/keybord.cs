@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Both methods are empty, so this component has no effect.
+/// </summary>
+public class keybord : MonoBehaviour 
+{
+	
+	void Start () 
+    {
+	
+	}
+
+    void Update()
+    {
+    }
+}
