@@ -8,6 +8,633 @@ using uScriptRuntime;
 
 public partial class Bat : uScriptLogic
 {
+	private const int MaxRelayCallCount = 1000;
+	private int relayCallCount = 0;
+	private bool m_RegisteredForEvents = false;
+	private bool m_Breakpoint = false;
+	private ContinueExecution m_ContinueExecution = null;
+	private GameObject parentGameObject;
+	private uScript_GUI thisScriptsOnGuiListener;
+
+	//externally exposed events and variables
+	public UnityEngine.GameObject Destroy = default(UnityEngine.GameObject);
+	UnityEngine.GameObject Destroy_previous = default(UnityEngine.GameObject);
+	public UnityEngine.GameObject AnchorV = default(UnityEngine.GameObject);
+	UnityEngine.GameObject AnchorV_previous = default(UnityEngine.GameObject);
+	public System.Single CameraDistance = (float)0;
+	public System.Single PlayerDistance = (float)0;
+	public UnityEngine.GameObject Netopir_Animace = default(UnityEngine.GameObject);
+	public UnityEngine.GameObject filled_progress_bar = default(UnityEngine.GameObject);
+	public System.Single angle = (float)0;
+	public UnityEngine.Vector3 pozice_cil = new Vector3( (float)0, (float)0, (float)0 );
+
+	//local variables
+	UnityEngine.Vector3 local_108_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 local_119_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	System.Int32 local_124_System_Int32 = (int)0;
+	System.String local_127_System_String = "";
+	System.Int32 local_128_System_Int32 = (int)0;
+	System.String local_12_System_String = "";
+	UnityEngine.Vector2 local_140_UnityEngine_Vector2 = new Vector2( (float)0, (float)0 );
+	UnityEngine.GameObject local_17_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	UnityEngine.GameObject[] local_180_UnityEngine_GameObjectArray = new UnityEngine.GameObject[0];
+	System.String local_183_System_String = "";
+	UnityEngine.GameObject local_185_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	UnityEngine.GameObject local_185_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+	/// <summary>
+	/// The name of the bat's own object: the one tagged object that is expected.
+	/// </summary>
+	System.String local_187_System_String = "Bat";
+	UnityEngine.GameObject local_188_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	UnityEngine.GameObject local_189_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	System.Single local_193_System_Single = (float)0;
+	UnityEngine.GameObject local_196_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	UnityEngine.GameObject local_196_UnityEngine_GameObject_previous = default(UnityEngine.GameObject);
+	System.Int32 local_206_System_Int32 = (int)0;
+	System.String local_23_System_String = "";
+	System.String local_24_System_String = "";
+	System.String local_29_System_String = "";
+	UnityEngine.Vector3 local_39_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 local_48_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	System.String local_5_System_String = "";
+	System.Single local_60_System_Single = (float)0;
+	System.String local_6_System_String = "";
+	UnityEngine.Vector3 local_75_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 local_79_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	System.Single local_Do_leva_System_Single = (float)0;
+	System.Single local_Do_prava_System_Single = (float)0;
+	UnityEngine.GameObject local_Health_Manager_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	System.Boolean local_LetaniBool_System_Boolean = (bool)false;
+	System.Single local_Nahoru_System_Single = (float)0;
+	System.Single local_ProbuzeniDosah_System_Single = (float)0;
+	System.Int32 local_Switch_System_Int32 = (int)0;
+	UnityEngine.Vector3 local_Vector_bar_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 local_Vector_bat_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+	System.Single local_X_System_Single = (float)0;
+	System.Single local_Y_System_Single = (float)0;
+	UnityEngine.GameObject local_ptero_UnityEngine_GameObject = default(UnityEngine.GameObject);
+	System.Single local_rychlost2_System_Single = (float)0;
+	System.Single local_rychlost_System_Single = (float)0;
+
+	//owner nodes
+	UnityEngine.GameObject event_UnityEngine_GameObject_Instance_161 = null;
+	UnityEngine.GameObject event_UnityEngine_GameObject_Instance_204 = null;
+	UnityEngine.GameObject event_UnityEngine_GameObject_Instance_218 = null;
+
+	//logic nodes
+	//pointer to script instanced logic node
+	uScriptAct_SetGameObjectScale logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_150 = new uScriptAct_SetGameObjectScale( );
+	UnityEngine.GameObject[] logic_uScriptAct_SetGameObjectScale_Target_150 = new UnityEngine.GameObject[] {};
+	UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_150 = new Vector3( (float)0, (float)0, (float)0 );
+	//pointer to script instanced logic node
+	uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_151 = new uScriptAct_SetVector3( );
+	UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_151 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_151 = new Vector3( (float)0, (float)0, (float)0 );
+	//pointer to script instanced logic node
+	uScriptAct_SetVector3 logic_uScriptAct_SetVector3_uScriptAct_SetVector3_155 = new uScriptAct_SetVector3( );
+	UnityEngine.Vector3 logic_uScriptAct_SetVector3_Value_155 = new Vector3( (float)0, (float)0, (float)0 );
+	UnityEngine.Vector3 logic_uScriptAct_SetVector3_TargetVector3_155 = new Vector3( (float)0, (float)0, (float)0 );
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_159 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_159 = (float)1;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_159 = (float)5;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_159 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_162 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_162 = (float)-5;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_162 = (float)-1;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_162 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_166 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_166 = (float)1;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_166 = (float)3;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_166 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_167 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_167 = (float)1;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_167 = (float)3;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_167 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_171 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_171 = (float)0;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_171 = (float)1;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_171 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomFloat logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_172 = new uScriptAct_SetRandomFloat( );
+	System.Single logic_uScriptAct_SetRandomFloat_Min_172 = (float)0;
+	System.Single logic_uScriptAct_SetRandomFloat_Max_172 = (float)1;
+	System.Single logic_uScriptAct_SetRandomFloat_TargetFloat_172 = (float)0;
+	//pointer to script instanced logic node
+	uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_174 = new uScriptAct_Destroy( );
+	UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_174 = new UnityEngine.GameObject[] {};
+	System.Single logic_uScriptAct_Destroy_DelayTime_174 = (float)0;
+	System.Boolean logic_uScriptAct_Destroy_WaitOneTick_174 = (bool)false;
+	//pointer to script instanced logic node
+	uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_175 = new uScriptCon_CompareFloat( );
+	System.Single logic_uScriptCon_CompareFloat_A_175 = (float)0;
+	/// <summary>
+	/// Beyond this camera distance the bat is removed at once; beyond B of 215 it is removed a frame later.
+	/// </summary>
+	System.Single logic_uScriptCon_CompareFloat_B_175 = (float)20;
+	//pointer to script instanced logic node
+	uScriptAct_ConvertListToString logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_181 = new uScriptAct_ConvertListToString( );
+	System.Object[] logic_uScriptAct_ConvertListToString_Target_181 = new System.Object[] {};
+	System.String logic_uScriptAct_ConvertListToString_Delimiter_181 = ", ";
+	System.Boolean logic_uScriptAct_ConvertListToString_CleanNames_181 = (bool)true;
+	System.String logic_uScriptAct_ConvertListToString_Result_181 = "";
+	//pointer to script instanced logic node
+	uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_182 = new uScriptCon_CompareString( );
+	System.String logic_uScriptCon_CompareString_A_182 = "";
+	System.String logic_uScriptCon_CompareString_B_182 = "";
+	//pointer to script instanced logic node
+	uScriptAct_AccessListGameObject logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_184 = new uScriptAct_AccessListGameObject( );
+	UnityEngine.GameObject[] logic_uScriptAct_AccessListGameObject_GameObjectList_184 = new UnityEngine.GameObject[] {};
+	System.Int32 logic_uScriptAct_AccessListGameObject_Index_184 = (int)0;
+	UnityEngine.GameObject logic_uScriptAct_AccessListGameObject_GameObj_184 = default(UnityEngine.GameObject);
+	//pointer to script instanced logic node
+	uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_186 = new uScriptAct_Destroy( );
+	UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_186 = new UnityEngine.GameObject[] {};
+	System.Single logic_uScriptAct_Destroy_DelayTime_186 = (float)0;
+	System.Boolean logic_uScriptAct_Destroy_WaitOneTick_186 = (bool)false;
+	//pointer to script instanced logic node
+	uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_191 = new uScriptCon_TimedGate( );
+	System.Single logic_uScriptCon_TimedGate_Duration_191 = (float)1;
+	System.Boolean logic_uScriptCon_TimedGate_StartOpen_191 = (bool)true;
+	//pointer to script instanced logic node
+	uScriptAct_SetParent logic_uScriptAct_SetParent_uScriptAct_SetParent_197 = new uScriptAct_SetParent( );
+	UnityEngine.GameObject[] logic_uScriptAct_SetParent_Target_197 = new UnityEngine.GameObject[] {};
+	UnityEngine.GameObject logic_uScriptAct_SetParent_Parent_197 = default(UnityEngine.GameObject);
+	//pointer to script instanced logic node
+	uScriptAct_SetRandomInt logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_205 = new uScriptAct_SetRandomInt( );
+	/// <summary>
+	/// Ten possible values, 1 to 10, with B of 207 among them: about one draw in ten activates the bat.
+	/// </summary>
+	System.Int32 logic_uScriptAct_SetRandomInt_Min_205 = (int)1;
+	System.Int32 logic_uScriptAct_SetRandomInt_Max_205 = (int)10;
+	System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_205 = (int)0;
+	//pointer to script instanced logic node
+	uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_207 = new uScriptCon_CompareInt( );
+	System.Int32 logic_uScriptCon_CompareInt_A_207 = (int)0;
+	System.Int32 logic_uScriptCon_CompareInt_B_207 = (int)1;
+	//pointer to script instanced logic node
+	veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_209 = new veldaNo_SetActive( );
+	UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_209 = new UnityEngine.GameObject[] {};
+	System.Boolean logic_veldaNo_SetActive_ApplyToChildren_209 = (bool)false;
+	//pointer to script instanced logic node
+	uScriptAct_IsActive logic_uScriptAct_IsActive_uScriptAct_IsActive_210 = new uScriptAct_IsActive( );
+	UnityEngine.GameObject logic_uScriptAct_IsActive_Target_210 = default(UnityEngine.GameObject);
+	//pointer to script instanced logic node
+	veldaNo_SetActive logic_veldaNo_SetActive_veldaNo_SetActive_211 = new veldaNo_SetActive( );
+	UnityEngine.GameObject[] logic_veldaNo_SetActive_Target_211 = new UnityEngine.GameObject[] {};
+	System.Boolean logic_veldaNo_SetActive_ApplyToChildren_211 = (bool)false;
+	//pointer to script instanced logic node
+	uScriptCon_CompareFloat logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_215 = new uScriptCon_CompareFloat( );
+	System.Single logic_uScriptCon_CompareFloat_A_215 = (float)0;
+	System.Single logic_uScriptCon_CompareFloat_B_215 = (float)10;
+	//pointer to script instanced logic node
+	uScriptCon_TimedGate logic_uScriptCon_TimedGate_uScriptCon_TimedGate_216 = new uScriptCon_TimedGate( );
+	System.Single logic_uScriptCon_TimedGate_Duration_216 = (float)1;
+	System.Boolean logic_uScriptCon_TimedGate_StartOpen_216 = (bool)true;
+	//pointer to script instanced logic node
+	uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_217 = new uScriptCon_Gate( );
+	System.Boolean logic_uScriptCon_Gate_StartOpen_217 = (bool)false;
+	System.Int32 logic_uScriptCon_Gate_AutoCloseCount_217 = (int)0;
+	System.Boolean logic_uScriptCon_Gate_IsOpen_217 = (bool)false;
+	/// <summary>
+	/// The tag the bat's own object carries.
+	/// </summary>
+	System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tag_179 = "Bat";
+	UnityEngine.GameObject[] method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_179 = new UnityEngine.GameObject[0];
+	System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_32 = (bool)false;
+	System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_105 = (bool)false;
+	System.Single property_valueCurrent_Detox_ScriptEditor_Parameter_valueCurrent_132 = (float)0;
+
+	void SyncUnityHooks()
+	{
+		SyncEventListeners();
+		if (AnchorV_previous != AnchorV || !m_RegisteredForEvents)
+		{
+			AnchorV_previous = AnchorV;
+		}
+		if (Destroy_previous != Destroy || !m_RegisteredForEvents)
+		{
+			Destroy_previous = Destroy;
+		}
+	}
+
+	void RegisterForUnityHooks()
+	{
+		SyncEventListeners();
+		if (AnchorV_previous != AnchorV || !m_RegisteredForEvents)
+		{
+			AnchorV_previous = AnchorV;
+		}
+		if (Destroy_previous != Destroy || !m_RegisteredForEvents)
+		{
+			Destroy_previous = Destroy;
+		}
+	}
+
+	/// <summary>
+	/// Both start events and the global update come from the uScript master object.
+	/// </summary>
+	void SyncEventListeners()
+	{
+		if (null == event_UnityEngine_GameObject_Instance_161 || !m_RegisteredForEvents)
+		{
+			event_UnityEngine_GameObject_Instance_161 = uScript_MasterComponent.LatestMaster;
+			if (null != event_UnityEngine_GameObject_Instance_161)
+			{
+				uScript_Global component = event_UnityEngine_GameObject_Instance_161.GetComponent<uScript_Global>();
+				if (null == component)
+				{
+					component = event_UnityEngine_GameObject_Instance_161.AddComponent<uScript_Global>();
+				}
+				if (null != component)
+				{
+					component.uScriptStart += Instance_uScriptStart_161;
+					component.uScriptLateStart += Instance_uScriptLateStart_161;
+				}
+			}
+		}
+		if (null == event_UnityEngine_GameObject_Instance_204 || !m_RegisteredForEvents)
+		{
+			event_UnityEngine_GameObject_Instance_204 = uScript_MasterComponent.LatestMaster;
+			if (null != event_UnityEngine_GameObject_Instance_204)
+			{
+				uScript_Global component = event_UnityEngine_GameObject_Instance_204.GetComponent<uScript_Global>();
+				if (null == component)
+				{
+					component = event_UnityEngine_GameObject_Instance_204.AddComponent<uScript_Global>();
+				}
+				if (null != component)
+				{
+					component.uScriptStart += Instance_uScriptStart_204;
+					component.uScriptLateStart += Instance_uScriptLateStart_204;
+				}
+			}
+		}
+		if (null == event_UnityEngine_GameObject_Instance_218 || !m_RegisteredForEvents)
+		{
+			event_UnityEngine_GameObject_Instance_218 = uScript_MasterComponent.LatestMaster;
+			if (null != event_UnityEngine_GameObject_Instance_218)
+			{
+				uScript_Update component = event_UnityEngine_GameObject_Instance_218.GetComponent<uScript_Update>();
+				if (null == component)
+				{
+					component = event_UnityEngine_GameObject_Instance_218.AddComponent<uScript_Update>();
+				}
+				if (null != component)
+				{
+					component.OnUpdate += Instance_OnUpdate_218;
+					component.OnLateUpdate += Instance_OnLateUpdate_218;
+					component.OnFixedUpdate += Instance_OnFixedUpdate_218;
+				}
+			}
+		}
+	}
+
+	void UnregisterEventListeners()
+	{
+		if (null != event_UnityEngine_GameObject_Instance_161)
+		{
+			uScript_Global component = event_UnityEngine_GameObject_Instance_161.GetComponent<uScript_Global>();
+			if (null != component)
+			{
+				component.uScriptStart -= Instance_uScriptStart_161;
+				component.uScriptLateStart -= Instance_uScriptLateStart_161;
+			}
+		}
+		if (null != event_UnityEngine_GameObject_Instance_204)
+		{
+			uScript_Global component = event_UnityEngine_GameObject_Instance_204.GetComponent<uScript_Global>();
+			if (null != component)
+			{
+				component.uScriptStart -= Instance_uScriptStart_204;
+				component.uScriptLateStart -= Instance_uScriptLateStart_204;
+			}
+		}
+		if (null != event_UnityEngine_GameObject_Instance_218)
+		{
+			uScript_Update component = event_UnityEngine_GameObject_Instance_218.GetComponent<uScript_Update>();
+			if (null != component)
+			{
+				component.OnUpdate -= Instance_OnUpdate_218;
+				component.OnLateUpdate -= Instance_OnLateUpdate_218;
+				component.OnFixedUpdate -= Instance_OnFixedUpdate_218;
+			}
+		}
+	}
+
+	public override void SetParent(GameObject g)
+	{
+		parentGameObject = g;
+		logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_150.SetParent(g);
+		logic_uScriptAct_SetVector3_uScriptAct_SetVector3_151.SetParent(g);
+		logic_uScriptAct_SetVector3_uScriptAct_SetVector3_155.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_159.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_162.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_166.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_167.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_171.SetParent(g);
+		logic_uScriptAct_SetRandomFloat_uScriptAct_SetRandomFloat_172.SetParent(g);
+		logic_uScriptAct_Destroy_uScriptAct_Destroy_174.SetParent(g);
+		logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_175.SetParent(g);
+		logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_181.SetParent(g);
+		logic_uScriptCon_CompareString_uScriptCon_CompareString_182.SetParent(g);
+		logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_184.SetParent(g);
+		logic_uScriptAct_Destroy_uScriptAct_Destroy_186.SetParent(g);
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_191.SetParent(g);
+		logic_uScriptAct_SetParent_uScriptAct_SetParent_197.SetParent(g);
+		logic_uScriptAct_SetRandomInt_uScriptAct_SetRandomInt_205.SetParent(g);
+		logic_uScriptCon_CompareInt_uScriptCon_CompareInt_207.SetParent(g);
+		logic_veldaNo_SetActive_veldaNo_SetActive_209.SetParent(g);
+		logic_uScriptAct_IsActive_uScriptAct_IsActive_210.SetParent(g);
+		logic_veldaNo_SetActive_veldaNo_SetActive_211.SetParent(g);
+		logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_215.SetParent(g);
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_216.SetParent(g);
+		logic_uScriptCon_Gate_uScriptCon_Gate_217.SetParent(g);
+	}
+
+	/// <summary>
+	/// The gates' Out handlers are attached once here and detached only in OnDestroy.
+	/// </summary>
+	public void Awake()
+	{
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_191.Out += uScriptCon_TimedGate_Out_191;
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_216.Out += uScriptCon_TimedGate_Out_216;
+		logic_uScriptCon_Gate_uScriptCon_Gate_217.Out += uScriptCon_Gate_Out_217;
+	}
+
+	public void Start()
+	{
+		SyncUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	public void OnEnable()
+	{
+		RegisterForUnityHooks();
+		m_RegisteredForEvents = true;
+	}
+
+	public void OnDisable()
+	{
+		UnregisterEventListeners();
+		m_RegisteredForEvents = false;
+	}
+
+	public void Update()
+	{
+		//reset each Update, and increments each method call
+		//if it ever goes above MaxRelayCallCount before being reset
+		//then we assume it is stuck in an infinite loop
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		//continue execution of a node stopped at a breakpoint
+		if (null != m_ContinueExecution)
+		{
+			ContinueExecution continueExecution = m_ContinueExecution;
+			m_ContinueExecution = null;
+			m_Breakpoint = false;
+			continueExecution();
+			return;
+		}
+		UpdateEditorValues();
+		SyncEventListeners();
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_191.Update();
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_216.Update();
+		if (logic_uScriptAct_Destroy_WaitOneTick_174)
+		{
+			Relay_WaitOneTick_174();
+		}
+		if (logic_uScriptAct_Destroy_WaitOneTick_186)
+		{
+			Relay_WaitOneTick_186();
+		}
+	}
+
+	public void OnDestroy()
+	{
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_191.Out -= uScriptCon_TimedGate_Out_191;
+		logic_uScriptCon_TimedGate_uScriptCon_TimedGate_216.Out -= uScriptCon_TimedGate_Out_216;
+		logic_uScriptCon_Gate_uScriptCon_Gate_217.Out -= uScriptCon_Gate_Out_217;
+	}
+
+	void Instance_uScriptStart_161(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptStart_161();
+	}
+
+	void Instance_uScriptLateStart_161(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptLateStart_161();
+	}
+
+	void Instance_uScriptStart_204(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptStart_204();
+	}
+
+	void Instance_uScriptLateStart_204(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_uScriptLateStart_204();
+	}
+
+	void Instance_OnUpdate_218(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnUpdate_218();
+	}
+
+	void Instance_OnLateUpdate_218(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnLateUpdate_218();
+	}
+
+	void Instance_OnFixedUpdate_218(object o, System.EventArgs e)
+	{
+		if (relayCallCount < MaxRelayCallCount)
+		{
+			relayCallCount = 0;
+		}
+		Relay_OnFixedUpdate_218();
+	}
+
+	void uScriptCon_TimedGate_Out_191(object o, System.EventArgs e)
+	{
+		Relay_Out_191();
+	}
+
+	void uScriptCon_TimedGate_Out_216(object o, System.EventArgs e)
+	{
+		Relay_Out_216();
+	}
+
+	void uScriptCon_Gate_Out_217(object o, System.EventArgs e)
+	{
+		Relay_Out_217();
+	}
+
+	/// <summary>
+	/// Every global update checks whether the bat is active (210).
+	/// </summary>
+	private void Relay_OnUpdate_218()
+	{
+		if (CheckDebugBreak("3fb7c67d-a4be-4f1a-b4fc-3187bc0c880c", "Global Update", new ContinueExecution(this.Relay_OnUpdate_218)))
+			{ return; }
+		Relay_In_210();
+	}
+
+	private void Relay_OnLateUpdate_218()
+	{
+		if (CheckDebugBreak("3fb7c67d-a4be-4f1a-b4fc-3187bc0c880c", "Global Update", new ContinueExecution(this.Relay_OnLateUpdate_218)))
+			{ return; }
+	}
+
+	private void Relay_OnFixedUpdate_218()
+	{
+		if (CheckDebugBreak("3fb7c67d-a4be-4f1a-b4fc-3187bc0c880c", "Global Update", new ContinueExecution(this.Relay_OnFixedUpdate_218)))
+			{ return; }
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_In_36()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("fabd0dca-cc7c-482a-b1d3-28a1ccecfa81", "", new ContinueExecution(this.Relay_In_36)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 36.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_In_54()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("9a197f0c-d1ea-4d61-9915-569458d5ea0f", "", new ContinueExecution(this.Relay_In_54)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 54.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_In_56()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("5de19c32-9626-498d-af0d-ad0919244e79", "", new ContinueExecution(this.Relay_In_56)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 56.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_Input_61()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("45d3ba13-11ba-47e5-8485-599ce9feccdd", "", new ContinueExecution(this.Relay_Input_61)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 61.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_In_90()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("0119cf52-124a-4f23-ac3c-99f29117ed61", "", new ContinueExecution(this.Relay_In_90)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 90.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_In_92()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("1edcba51-c490-45f4-bef6-7e55e770c324", "", new ContinueExecution(this.Relay_In_92)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 92.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
+	/// <summary>
+	/// The node behind this relay is not in this graph, so it leads no further.
+	/// </summary>
+	private void Relay_True_106()
+	{
+		if (relayCallCount++ < MaxRelayCallCount)
+		{
+			if (CheckDebugBreak("6aae3cd1-4073-450d-8dea-a54d3afbf128", "", new ContinueExecution(this.Relay_True_106)))
+				{ return; }
+		}
+		else
+		{
+			uScriptDebug.Log("Possible infinite loop detected in uScript Bat.uscript at 106.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+		}
+	}
+
 
 	private void Relay_In_150()
 	{

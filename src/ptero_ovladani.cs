@@ -5,6 +5,162 @@ using UnityEngine.SceneManagement;
 
 public partial class ptero_ovladani : uScriptLogic
 {
+   private bool m_RegisteredForEvents = false;
+   private int relayCallCount = 0;
+   private const int MaxRelayCallCount = 1000;
+   private GameObject parentGameObject;
+   private uScript_GUI thisScriptsOnGuiListener;
+   private bool m_Breakpoint = false;
+   private ContinueExecution m_ContinueExecution = null;
+   UnityEngine.Camera local_2_UnityEngine_Camera = default(UnityEngine.Camera);
+   System.Single local_6_System_Single = (float)0;
+   System.Single local_7_System_Single = (float)0;
+   UnityEngine.Vector3 local_8_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   UnityEngine.Vector3 local_9_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   UnityEngine.Vector3 local_11_UnityEngine_Vector3 = new Vector3( (float)0, (float)0, (float)0 );
+   UnityEngine.Vector2 local_16_UnityEngine_Vector2 = new Vector2( (float)0, (float)0 );
+   public GameObject sipka = default(UnityEngine.GameObject);
+   System.Single local_Gravitace_vypnuta_System_Single = (float)0;
+   public GameObject Zona = default(UnityEngine.GameObject);
+   System.String local_44_System_String = "";
+   System.Single local_49_System_Single = (float)0;
+   System.Single local_52_System_Single = (float)0;
+   System.Single local_X_System_Single = (float)0;
+   System.Single local_55_System_Single = (float)0;
+   System.Single local_Aktualni_Rychlost_System_Single = (float)0;
+   System.Single local_58_System_Single = (float)0;
+   System.Single local_Invert_Y_System_Single = (float)0;
+   System.Single local_62_System_Single = (float)0;
+   System.Single local_Y_System_Single = (float)0;
+   System.Single local_angle_System_Single = (float)0;
+   public Vector2 vector = new Vector2( (float)0, (float)0 );
+   UnityEngine.GameObject local_85_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   public GameObject UScript = default(UnityEngine.GameObject);
+   System.String local_88_System_String = "";
+   System.Single local_Gravitace_System_Single = (float)0;
+   System.Int32 local_Switch_voda_System_Int32 = (int)0;
+   UnityEngine.GameObject local_104_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.String local_Let_System_String = "";
+   public GameObject mcamera = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_113_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.Single local_117_System_Single = (float)0;
+   System.Single local_119_System_Single = (float)0;
+   System.Boolean local_Gravitace_bool_System_Boolean = (bool)false;
+   System.String local_125_System_String = "";
+   System.Single local_angle_invert_System_Single = (float)0;
+   System.String local_140_System_String = "";
+   System.String local_142_System_String = "";
+   System.Int32 local_144_System_Int32 = (int)0;
+   System.Single local_147_System_Single = (float)0;
+   System.String local_148_System_String = "";
+   System.String local_151_System_String = "";
+   System.Single local_153_System_Single = (float)0;
+   System.Int32 local_155_System_Int32 = (int)0;
+   System.Single local_Rychlost_Ptero__2_System_Single = (float)0;
+   System.String local_160_System_String = "";
+   System.Single local_Rychlost_Ptero_System_Single = (float)0;
+   public int Current_score = (int)0;
+   UnityEngine.GameObject local_166_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.Boolean local_168_System_Boolean = (bool)false;
+   UnityEngine.Rigidbody2D local_169_UnityEngine_Rigidbody2D = default(UnityEngine.Rigidbody2D);
+   UnityEngine.Collider2D local_170_UnityEngine_Collider2D = default(UnityEngine.Collider2D);
+   public GameObject Player = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_177_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_180_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.String local_184_System_String = "";
+   UnityEngine.GameObject local_185_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.Boolean local_blikani_System_Boolean = (bool)false;
+   System.Boolean local_194_System_Boolean = (bool)false;
+   UnityEngine.Rigidbody2D local_195_UnityEngine_Rigidbody2D = default(UnityEngine.Rigidbody2D);
+   System.Boolean local_197_System_Boolean = (bool)false;
+   UnityEngine.GameObject local_200_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.String local_201_System_String = "";
+   UnityEngine.Collider2D local_204_UnityEngine_Collider2D = default(UnityEngine.Collider2D);
+   UnityEngine.GameObject local_206_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_208_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_210_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.AudioClip local_224_UnityEngine_AudioClip = default(UnityEngine.AudioClip);
+   UnityEngine.GameObject local_226_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   UnityEngine.GameObject local_228_UnityEngine_GameObject = default(UnityEngine.GameObject);
+   System.Single property_gravityScale_Detox_ScriptEditor_Parameter_gravityScale_24 = (float)0;
+   System.Single property_gravityScale_Detox_ScriptEditor_Parameter_gravityScale_28 = (float)0;
+   System.Boolean property_active_Detox_ScriptEditor_Parameter_active_76 = (bool)false;
+   System.Boolean property_active_Detox_ScriptEditor_Parameter_active_78 = (bool)false;
+   System.Boolean property_active_Detox_ScriptEditor_Parameter_active_81 = (bool)false;
+   System.Single property_speed_Detox_ScriptEditor_Parameter_speed_103 = (float)0;
+   System.String property_text_Detox_ScriptEditor_Parameter_text_138 = "";
+   System.String property_text_Detox_ScriptEditor_Parameter_text_154 = "";
+   System.String property_text_Detox_ScriptEditor_Parameter_text_158 = "";
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_190 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_193 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_215 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_216 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_217 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_218 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_219 = (bool)false;
+   System.Boolean property_enabled_Detox_ScriptEditor_Parameter_enabled_222 = (bool)false;
+
+
+   private void SyncUnityHooks() {
+      //Assign and run event listeners
+      SyncEventListeners();
+   }
+
+   private void RegisterForUnityHooks() {
+      //Register and run event listeners
+      SyncEventListeners();
+   }
+
+   private void SyncEventListeners() {
+   }
+
+   private void UnregisterEventListeners() {
+   }
+
+   public override void SetParent(GameObject g) {
+      parentGameObject = g;
+   }
+
+   public void Awake() {
+   }
+
+   // Use this for initialization
+   public void Start() {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable() {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable() {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   // Update is called once per frame
+   public void Update() {
+      if (this.relayCallCount < MaxRelayCallCount ) {
+         this.relayCallCount = 0;
+      }
+      
+      if (m_ContinueExecution != null) {
+         ContinueExecution call = m_ContinueExecution;
+         m_ContinueExecution = null;
+         m_Breakpoint = false;
+         call();
+         return;
+      }
+      
+      UpdateEditorValues();
+      SyncEventListeners();
+   }
+
+   public void OnDestroy() {
+   }
+
 /// <summary>
 /// Pushes every graph variable to the editor so its node view can show current values. Each value
 /// is sent twice: once under the graph file name joined with the variable's name or node number,

@@ -27,6 +27,7 @@ public class test : uScriptLogic {
    /// </summary>
    private UnityEngine.GameObject local_8_UnityEngine_GameObject = null;
    private UnityEngine.GameObject local_8_UnityEngine_GameObject_previous;
+   private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_1 = null;
    //pointer to script instanced logic node
    private uScriptAct_GetMousePosition logic_uScriptAct_GetMousePosition_uScriptAct_GetMousePosition_0 = new uScriptAct_GetMousePosition( );
    bool logic_uScriptAct_GetMousePosition_InvertY_0 = (bool)true;
@@ -99,9 +100,27 @@ public class test : uScriptLogic {
    }
 
    private void SyncEventListeners() {
+      if (null == event_UnityEngine_GameObject_Instance_1 || m_RegisteredForEvents == false) {
+         event_UnityEngine_GameObject_Instance_1 = uScript_MasterComponent.LatestMaster;
+         if (null != event_UnityEngine_GameObject_Instance_1) {
+            uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+            if (null == component) {
+               component = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Update>();
+            }
+            if (null != component) {
+               component.OnUpdate += Instance_OnUpdate_1;
+            }
+         }
+      }
    }
 
    private void UnregisterEventListeners() {
+      if (null != event_UnityEngine_GameObject_Instance_1) {
+         uScript_Update component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Update>();
+         if (null != component) {
+            component.OnUpdate -= Instance_OnUpdate_1;
+         }
+      }
    }
 
    //instance the logic object classes
@@ -168,6 +187,23 @@ public class test : uScriptLogic {
    /// </summary>
    private void uScriptAct_MoveToLocation_Finished_3(object o, EventArgs e) {
       Relay_Finished_3();
+   }
+
+   private void Instance_OnUpdate_1(object o, System.EventArgs e) {
+      if (this.relayCallCount < 1000 ) {
+         this.relayCallCount = 0;
+      }
+      Relay_OnUpdate_1();
+   }
+
+   /// <summary>
+   /// Every global update reads the mouse button through node 2.
+   /// </summary>
+   private void Relay_OnUpdate_1() {
+      if (CheckDebugBreak("7bc26000-9a45-4fab-a3ab-f9f453b883a0", "Global Update", new ContinueExecution(this.Relay_OnUpdate_1))) {
+         return;
+      }
+      Relay_In_2();
    }
 
    private void Relay_In_0() {
