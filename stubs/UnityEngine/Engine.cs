@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop (Unity is the host and is not rebuilt): the host (the
 // example or a test) builds a scene in code and calls Engine.Step once a frame. A frame runs as
-// Unity runs one: input, physics triggers, pending Start calls, FixedUpdate, Update, due Invoke calls,
+// Unity runs one: input, physics triggers, pending Start calls (in the order the components woke), FixedUpdate, Update, due Invoke calls,
 // LateUpdate, then the frame's destroys. Also Time, Input, Debug, PlayerPrefs, Screen and Random.
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
-        static readonly HashSet<Component> awoken = new HashSet<Component>();
+        static readonly List<Component> awoken = new List<Component>();
         static readonly HashSet<Component> started = new HashSet<Component>();
         static readonly List<(Object target, float at)> destroys = new List<(Object, float)>();
         static readonly List<(MonoBehaviour target, string method, float at)> invokes = new List<(MonoBehaviour, string, float)>();
@@ -22,12 +22,12 @@ namespace UnityEngine
         /// <summary>Every line the engine's log printed, oldest first.</summary>
         public static readonly List<string> Log = new List<string>();
 
-        /// <summary>Empties the scene, the clock, the input state, the log and PlayerPrefs.</summary>
+        /// <summary>Empties the scene, the clock, the screen and input state, the log and PlayerPrefs.</summary>
         public static void Reset()
         {
             foreach (GameObject g in objects) { g.destroyed = true; g.components.ForEach(c => c.destroyed = true); }
             objects.Clear(); awoken.Clear(); started.Clear(); destroys.Clear(); invokes.Clear(); touching.Clear();
-            Time.time = 0f; Time.deltaTime = 0f; Time.timeScale = 1f;
+            Time.time = 0f; Time.deltaTime = 0f; Time.timeScale = 1f; Screen.sleepTimeout = SleepTimeout.SystemSetting;
             mouseHeld = mouseWasHeld = false; Input.mousePosition = Vector3.zero;
             Log.Clear(); PlayerPrefs.values.Clear();
         }
@@ -49,19 +49,20 @@ namespace UnityEngine
             Input.held = mouseWasHeld = mouseHeld;
 
             Triggers();
-            foreach (Behaviour b in Running().Where(b => !started.Contains(b)))
+            List<Behaviour> running = Running();
+            foreach (Behaviour b in awoken.OfType<Behaviour>().Where(b => running.Contains(b) && !started.Contains(b)).ToList())
             {
                 started.Add(b);
                 Send(b, "Start");
             }
-            foreach (Behaviour b in Running().Where(started.Contains)) Send(b, "FixedUpdate");
-            foreach (Behaviour b in Running().Where(started.Contains)) Send(b, "Update");
+            foreach (Behaviour b in Running().Where(started.Contains)) SendIfRunning(b, "FixedUpdate");
+            foreach (Behaviour b in Running().Where(started.Contains)) SendIfRunning(b, "Update");
             foreach (var call in invokes.Where(i => i.at <= Time.time).ToList())
             {
                 invokes.Remove(call);
                 if (call.target) Send(call.target, call.method);
             }
-            foreach (Behaviour b in Running().Where(started.Contains)) Send(b, "LateUpdate");
+            foreach (Behaviour b in Running().Where(started.Contains)) SendIfRunning(b, "LateUpdate");
             foreach (var d in destroys.Where(d => d.at <= Time.time).ToList())
             {
                 destroys.Remove(d);
@@ -77,23 +78,39 @@ namespace UnityEngine
                 .Where(b => !b.destroyed && b.enabled).ToList();
         }
 
+        /// <summary>Skips a behaviour that an earlier one in the same pass disabled, deactivated or destroyed.</summary>
+        static void SendIfRunning(Behaviour b, string method)
+        {
+            if (!b.destroyed && b.enabled && b.gameObject.activeInHierarchy) Send(b, method);
+        }
+
         internal static bool Awoken(Component c) { return awoken.Contains(c); }
 
         /// <summary>Awake, then OnEnable, as when a component first finds itself on an active object.</summary>
         internal static void Wake(Component c)
         {
-            if (awoken.Add(c)) Send(c, "Awake");
+            if (!awoken.Contains(c))
+            {
+                awoken.Add(c);
+                Send(c, "Awake");
+            }
             if (c is Behaviour b && b.enabled && !c.destroyed) Send(c, "OnEnable");
         }
 
         internal static void ActivationChanged(GameObject g, bool nowActive)
         {
-            foreach (Transform t in Hierarchy(g.transform).Where(t => t.gameObject.activeSelf || t.gameObject == g))
+            foreach (Transform t in Hierarchy(g.transform).Where(t => ActiveUpTo(t, g)))
                 foreach (Component c in t.gameObject.components.ToList())
                 {
                     if (nowActive) Wake(c);
                     else if (c is Behaviour b && b.enabled && awoken.Contains(c)) Send(c, "OnDisable");
                 }
+        }
+
+        /// <summary>Whether every object from t up to, not including, g is itself active.</summary>
+        static bool ActiveUpTo(Transform t, GameObject g)
+        {
+            return t.gameObject == g || (t.gameObject.activeSelf && ActiveUpTo(t.parent, g));
         }
 
         static IEnumerable<Transform> Hierarchy(Transform t)
