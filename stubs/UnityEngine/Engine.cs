@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine's player loop (Unity is the host and is not rebuilt): the host (the
 // example or a test) builds a scene in code and calls Engine.Step once a frame. A frame runs as
-// Unity runs one: input, physics triggers, pending Start calls (in the order the components woke), FixedUpdate, Update, due Invoke calls,
-// LateUpdate, then the frame's destroys. Also Time, Input, Debug, PlayerPrefs, Screen and Random.
+// Unity runs one: input, physics triggers, pending Start calls (in the order the components woke),
+// FixedUpdate, Update, due Invoke calls, LateUpdate, then the frame's destroys. Also Time, Input,
+// Debug, PlayerPrefs, Screen and Random.
 using System;
 using System.Collections.Generic;
 using System.Linq;

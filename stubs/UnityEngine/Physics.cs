@@ -135,10 +135,7 @@ namespace UnityEngine
         }
     }
 
-    public class Rigidbody2D : Component
-    {
-        public float gravityScale = 1f;
-    }
+    public class Rigidbody2D : Component { }
 
     public class AudioClip : Object { }
 

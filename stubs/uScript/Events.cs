@@ -3,22 +3,27 @@
 using System;
 using UnityEngine;
 
-/// <summary>uScriptStart when it starts, uScriptLateStart once on its first frame after that.</summary>
+/// <summary>
+/// uScriptStart on its first frame, once every Start of that frame has run (the graphs look up their
+/// objects in Start), and uScriptLateStart at the end of that frame.
+/// </summary>
 public class uScript_Global : MonoBehaviour
 {
    public delegate void uScriptEventHandler(object sender, EventArgs args);
    public event uScriptEventHandler uScriptStart;
    public event uScriptEventHandler uScriptLateStart;
-   bool lateStarted;
-
-   void Start()
-   {
-      if (uScriptStart != null) uScriptStart(this, EventArgs.Empty);
-   }
+   bool started, lateStarted;
 
    void Update()
    {
-      if (lateStarted) return;
+      if (started) return;
+      started = true;
+      if (uScriptStart != null) uScriptStart(this, EventArgs.Empty);
+   }
+
+   void LateUpdate()
+   {
+      if (!started || lateStarted) return;
       lateStarted = true;
       if (uScriptLateStart != null) uScriptLateStart(this, EventArgs.Empty);
    }

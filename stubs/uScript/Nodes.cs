@@ -116,7 +116,6 @@ public class uScriptAct_SetParent : uScriptLogic
 public class uScriptAct_IsActive : uScriptLogic
 {
    public bool Active { get; private set; }
-   public bool Inactive { get { return !Active; } }
 
    /// <summary>A null or destroyed target is not active.</summary>
    public void In(GameObject Target)
@@ -130,9 +129,7 @@ public class uScriptAct_Delay : uScriptLogic
    float remaining;
    bool singleFrame, running;
 
-   public bool Immediate { get; private set; }
    public bool AfterDelay { get; private set; }
-   public bool Stopped { get; private set; }
 
    /// <summary>Starts the delay: Duration seconds, or one frame with SingleFrame.</summary>
    public void In(float Duration, bool SingleFrame)
@@ -140,17 +137,13 @@ public class uScriptAct_Delay : uScriptLogic
       remaining = Duration;
       singleFrame = SingleFrame;
       running = true;
-      Immediate = true;
       AfterDelay = false;
-      Stopped = false;
    }
 
    public void Stop(float Duration, bool SingleFrame)
    {
       running = false;
-      Immediate = false;
       AfterDelay = false;
-      Stopped = true;
    }
 
    /// <summary>
@@ -159,7 +152,6 @@ public class uScriptAct_Delay : uScriptLogic
    /// </summary>
    public bool DrivenDelay()
    {
-      Immediate = false;
       AfterDelay = false;
       if (!running) return false;
       remaining -= Time.deltaTime;
@@ -334,7 +326,6 @@ public class uScriptCon_CompareInt : uScriptLogic
 
 public class uScriptCon_CompareString : uScriptLogic
 {
-   public bool Same { get { return !Different; } }
    public bool Different { get; private set; }
 
    public void In(string A, string B)

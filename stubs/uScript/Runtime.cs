@@ -27,17 +27,14 @@ public class uScript_GUI : MonoBehaviour
 [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 public sealed class NodePath : Attribute
 {
-   public NodePath(string path) { Path = path; }
-   public string Path { get; private set; }
+   public NodePath(string path) { }
 }
 
 [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 public sealed class FriendlyNameAttribute : Attribute
 {
    public FriendlyNameAttribute(string name) : this(name, "") { }
-   public FriendlyNameAttribute(string name, string desc) { Name = name; Description = desc; }
-   public string Name { get; private set; }
-   public string Description { get; private set; }
+   public FriendlyNameAttribute(string name, string desc) { }
 }
 
 /// <summary>The scene's `_uScript` object: the graphs report their values to it and ask it for breakpoints.</summary>
@@ -73,7 +70,7 @@ public class uScript_MasterComponent : MonoBehaviour
 
 public static class uScriptDebug
 {
-   public enum Type { Message, Warning, Error }
+   public enum Type { Warning, Error }
 
    public static void Log(string message, Type type)
    {
