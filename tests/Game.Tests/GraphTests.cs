@@ -90,6 +90,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_runtime_version_mismatch_drops_the_graph()
+        {
+            Scene.New();
+            uScript_MasterComponent.Version = "0.9";
+            try
+            {
+                Assert.Null(new GameObject("graph").AddComponent<test_cube_Component>().ExposedVariables);
+                Assert.Contains("uScript Error: The generated code is not compatible with your current uScript Runtime 0.9", Engine.Log);
+            }
+            finally { uScript_MasterComponent.Version = "1.CMR"; }
+        }
+
+        [Fact]
         public void Test_transform_tweens_the_cube_to_5_0_0_in_one_second()
         {
             Scene.New();
