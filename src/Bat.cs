@@ -523,9 +523,7 @@ public partial class Bat : uScriptLogic
 			{ return; }
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
+	// The nodes behind the next seven relays are not in this graph, so each leads no further.
 	private void Relay_In_36()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -539,9 +537,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_In_54()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -555,9 +550,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_In_56()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -571,9 +563,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_Input_61()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -587,9 +576,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_In_90()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -603,9 +589,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_In_92()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
@@ -619,9 +602,6 @@ public partial class Bat : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// The node behind this relay is not in this graph, so it leads no further.
-	/// </summary>
 	private void Relay_True_106()
 	{
 		if (relayCallCount++ < MaxRelayCallCount)
