@@ -22,18 +22,18 @@ Debug.Break();
 }
 } //Awake
 void Start() {
-ExposedVariables.Start();
+if (null != ExposedVariables) ExposedVariables.Start();
 } //Start
 void OnEnable() {
-ExposedVariables.OnEnable();
+if (null != ExposedVariables) ExposedVariables.OnEnable();
 } //OnEnable
 void OnDisable() {
-ExposedVariables.OnDisable();
+if (null != ExposedVariables) ExposedVariables.OnDisable();
 } //OnDisable
 void Update() {
-ExposedVariables.Update();
+if (null != ExposedVariables) ExposedVariables.Update();
 } //Update
 void OnDestroy() {
-ExposedVariables.OnDestroy();
+if (null != ExposedVariables) ExposedVariables.OnDestroy();
 } //OnDestroy
 } //Component

@@ -32,30 +32,30 @@ private void Awake()
 	//Start is called just before any of the Update methods is called the first time.
 private void Start()
 {
-   ExposedVariables.Start();
+   if (ExposedVariables != null) ExposedVariables.Start();
 }
 
 	//OnEnable is called when the object becomes enabled and active.
 private void OnEnable()
 {
-   ExposedVariables.OnEnable();
+   if (ExposedVariables != null) ExposedVariables.OnEnable();
 }
 
 	//OnDisable is called when the behaviour becomes disabled () or inactive.
 private void OnDisable()
 {
-   ExposedVariables.OnDisable();
+   if (ExposedVariables != null) ExposedVariables.OnDisable();
 }
 
 	//Update is called every frame, if the MonoBehaviour is enabled.
 private void Update()
 {
-   ExposedVariables.Update();
+   if (ExposedVariables != null) ExposedVariables.Update();
 }
 
 	//OnDestroy is called when the MonoBehaviour will be destroyed.
 private void OnDestroy()
 {
-   ExposedVariables.OnDestroy();
+   if (ExposedVariables != null) ExposedVariables.OnDestroy();
 }
 }

@@ -419,22 +419,22 @@ Debug.Break();
 /// hands its event to the graph unchanged and in the same order Unity sends it.
 /// </summary>
 void Start() {
-ExposedVariables.Start();
+if (null != ExposedVariables) ExposedVariables.Start();
 } //Start
 void OnEnable() {
-ExposedVariables.OnEnable();
+if (null != ExposedVariables) ExposedVariables.OnEnable();
 } //OnEnable
 void OnDisable() {
-ExposedVariables.OnDisable();
+if (null != ExposedVariables) ExposedVariables.OnDisable();
 } //OnDisable
 /// <summary>
 /// Runs once per rendered frame, so the graph's per-frame logic follows the frame rate, not the
 /// physics step.
 /// </summary>
 void Update() {
-ExposedVariables.Update();
+if (null != ExposedVariables) ExposedVariables.Update();
 } //Update
 void OnDestroy() {
-ExposedVariables.OnDestroy();
+if (null != ExposedVariables) ExposedVariables.OnDestroy();
 } //OnDestroy
 } //Component

@@ -20,22 +20,22 @@ public class rotate_Component : uScriptCode {
    }
 
    private void Start() {
-      ExposedVariables.Start();
+      if (null != ExposedVariables) ExposedVariables.Start();
    }
 
    private void OnEnable() {
-      ExposedVariables.OnEnable();
+      if (null != ExposedVariables) ExposedVariables.OnEnable();
    }
 
    private void OnDisable() {
-      ExposedVariables.OnDisable();
+      if (null != ExposedVariables) ExposedVariables.OnDisable();
    }
 
    private void Update() {
-      ExposedVariables.Update();
+      if (null != ExposedVariables) ExposedVariables.Update();
    }
 
    private void OnDestroy() {
-      ExposedVariables.OnDestroy();
+      if (null != ExposedVariables) ExposedVariables.OnDestroy();
    }
 }

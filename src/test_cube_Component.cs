@@ -20,26 +20,26 @@ public class test_cube_Component : uScriptCode{
    
    void Start()
    {
-      ExposedVariables.Start();
+      if (null != ExposedVariables) ExposedVariables.Start();
    }
    
    void OnEnable()
    {
-      ExposedVariables.OnEnable();
+      if (null != ExposedVariables) ExposedVariables.OnEnable();
    }
    
    void OnDisable()
    {
-      ExposedVariables.OnDisable();
+      if (null != ExposedVariables) ExposedVariables.OnDisable();
    }
    
    void Update()
    {
-      ExposedVariables.Update();
+      if (null != ExposedVariables) ExposedVariables.Update();
    }
    
    void OnDestroy()
    {
-      ExposedVariables.OnDestroy();
+      if (null != ExposedVariables) ExposedVariables.OnDestroy();
    }
 }

@@ -293,28 +293,28 @@ public class test_transform_Component : uScriptCode
    
    void Start()
    {
-      ExposedVariables.Start();
+      if (ExposedVariables != null) ExposedVariables.Start();
    }
    
    void OnEnable()
    {
-      ExposedVariables.OnEnable();
+      if (ExposedVariables != null) ExposedVariables.OnEnable();
    }
    
    void OnDisable()
    {
-      ExposedVariables.OnDisable();
+      if (ExposedVariables != null) ExposedVariables.OnDisable();
    }
    
    void Update()
    {
 	  
-      ExposedVariables.Update();
+      if (ExposedVariables != null) ExposedVariables.Update();
    }
    
    void OnDestroy()
    {
-      ExposedVariables.OnDestroy();
+      if (ExposedVariables != null) ExposedVariables.OnDestroy();
    }
    
    
