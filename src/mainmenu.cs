@@ -7,8 +7,8 @@ public class mainmenu : MonoBehaviour
     /// <summary>
     /// The TAP and FLY ids must equal those SetBestScore submits to.
     /// </summary>
-    private const string LEADERBOARD_ID1 = "YOUR_LEADERBOARD_TAP_ID";
-    private const string LEADERBOARD_ID2 = "YOUR_LEADERBOARD_FLY_ID";
+    private const string LEADERBOARD_TAP = "YOUR_LEADERBOARD_TAP_ID";
+    private const string LEADERBOARD_FLY = "YOUR_LEADERBOARD_FLY_ID";
 
     public Texture2D ImageToShare;
     
@@ -44,7 +44,7 @@ public class mainmenu : MonoBehaviour
     public void leaderboardsTAP()
     { 
 
-        SA_Singleton<GooglePlayManager>.Instance.ShowLeaderBoardById (LEADERBOARD_ID1);
+        SA_Singleton<GooglePlayManager>.Instance.ShowLeaderBoardById (LEADERBOARD_TAP);
 
         print("leaderboardsTAP");
     }
@@ -52,7 +52,7 @@ public class mainmenu : MonoBehaviour
     public void leaderboardsFLY()
     { 
 
-        SA_Singleton<GooglePlayManager>.Instance.ShowLeaderBoardById (LEADERBOARD_ID2);
+        SA_Singleton<GooglePlayManager>.Instance.ShowLeaderBoardById (LEADERBOARD_FLY);
 
         print("leaderboardsFLY");
     }
