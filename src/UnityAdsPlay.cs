@@ -38,7 +38,7 @@ class UnityAdsPlay : MonoBehaviour
         }
     }
 
-   static void showResult(ShowResult qu){
+   static void showResult(ShowResult result){
    
    }
 }
